@@ -1,4 +1,4 @@
-// 1.  Navigated searches for cs code.
+// 1.  Navigate searches for cs code.
 // 2.  Publisher generates web pages for cs code, with
 //     links to the referred views for each file.
 //
