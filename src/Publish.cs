@@ -32,9 +32,9 @@ namespace VisualStudioDemo
             string links = "";
             foreach (string other in Directory.GetFiles(Path.GetDirectoryName(file), "*.cs"))
             {
-                string b = Path.GetFileNameWithoutExtension(other);
-                if (Path.GetFileName(other) != name && Regex.IsMatch(code, @"\b" + Regex.Escape(b) + @"\b"))
-                    links += "<a href=\"" + b + ".cs.htm\">" + b + "</a>\n";
+                string otherName = Path.GetFileNameWithoutExtension(other);
+                if (Path.GetFileName(other) != name && Regex.IsMatch(code, @"\b" + Regex.Escape(otherName) + @"\b"))
+                    links += "<a href=\"" + otherName + ".cs.htm\">" + otherName + "</a>\n";
             }
             Directory.CreateDirectory(pubDir);
             string page = File.ReadAllText(template).Replace("$name", name)
